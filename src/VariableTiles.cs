@@ -1,5 +1,4 @@
 using NewsAndweather.Data;
-using System;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 
