@@ -11,15 +11,15 @@ namespace NewsAndweather.VariableTemplate
             if (item.GetType() == typeof(SampleDataItem))
             {
                 SampleDataItem objData = item as SampleDataItem;
-                element.SetValue(Windows.UI.Xaml.Controls.VariableSizedWrapGrid.ColumnSpanProperty, objData.ColSpan);
-                element.SetValue(Windows.UI.Xaml.Controls.VariableSizedWrapGrid.RowSpanProperty, objData.RowSpan);
+                element.SetValue(VariableSizedWrapGrid.ColumnSpanProperty, objData.ColSpan);
+                element.SetValue(VariableSizedWrapGrid.RowSpanProperty, objData.RowSpan);
                 base.PrepareContainerForItemOverride(element, item);
             }
             else if(item.GetType()==typeof(WeatherDataItem))
             {
                 WeatherDataItem objData = item as WeatherDataItem;
-                element.SetValue(Windows.UI.Xaml.Controls.VariableSizedWrapGrid.ColumnSpanProperty, objData.ColSpan);
-                element.SetValue(Windows.UI.Xaml.Controls.VariableSizedWrapGrid.RowSpanProperty, objData.RowSpan);
+                element.SetValue(VariableSizedWrapGrid.ColumnSpanProperty, objData.ColSpan);
+                element.SetValue(VariableSizedWrapGrid.RowSpanProperty, objData.RowSpan);
                 base.PrepareContainerForItemOverride(element, item);
             }
         }
